@@ -14,6 +14,7 @@ namespace CalmeVik.GBMMS.Windows.SFDA.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsMdcChsBusinessCount {
             get {
@@ -25,6 +26,7 @@ namespace CalmeVik.GBMMS.Windows.SFDA.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsMdcChsBusinessID {
             get {
@@ -36,6 +38,7 @@ namespace CalmeVik.GBMMS.Windows.SFDA.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsMdcChsBusinessInStorageDate {
             get {
@@ -47,6 +50,7 @@ namespace CalmeVik.GBMMS.Windows.SFDA.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsMdcChsBusinessName {
             get {
