@@ -1550,7 +1550,7 @@ namespace CalmeVik.GBMMS.Windows.SFDA.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("产品批号")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string MdcSellBatchNumber {
             get {

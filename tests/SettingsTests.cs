@@ -16,6 +16,7 @@ namespace CalmeVik.GBMMS.Windows.SFDA.Tests
             Assert.Equal("库存数量", settings.MdcRoomCount);
             Assert.Equal("销售单号", settings.MdcSellConsumptionID);
             Assert.Equal("销售时间", settings.MdcSellRetailDate);
+            Assert.Equal("产品批号", settings.MdcSellBatchNumber);
             Assert.Equal("进价", settings.MdcChsBusinessPrice);
             Assert.Equal("进货数量", settings.MdcChsBusinessCount);
             Assert.Equal("售价", settings.MdcChsRoomPrice);
